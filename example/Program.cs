@@ -17,11 +17,7 @@ for (string line; (line = Console.ReadLine()) != null;)
     }
     else if (line == "skip") game.Press(game.quiz.skip2);
     else if (line == "continue") game.Press(game.continuer.continue1);
-    else
-    {
-        game.quiz.input.text = line;
-        game.Press(game.quiz.buttonPush);
-    }
+    else game.Answer(line);
     Console.WriteLine(game.Screen());
     if (game.scene == "wageba") break;
 }
@@ -51,6 +47,13 @@ public class Game
         if (SceneManager.requestedScene == null) return;
         Load(SceneManager.requestedScene);
         SceneManager.requestedScene = null;
+    }
+
+    // Types the text into the answer field and submits it.
+    public void Answer(string text)
+    {
+        quiz.input.text = text;
+        Press(quiz.buttonPush);
     }
 
     void Load(string name)

@@ -13,12 +13,6 @@ public class GameTests
 
     static string Shown(Game game) => game.countries[game.flags.IndexOf(game.quiz.mainImage.sprite)];
 
-    static void Answer(Game game, string text)
-    {
-        game.quiz.input.text = text;
-        game.Press(game.quiz.buttonPush);
-    }
-
     [Fact]
     public void StartButtonOpensQuiz()
     {
@@ -33,7 +27,7 @@ public class GameTests
     {
         Game game = Quiz();
         string country = Shown(game);
-        Answer(game, country.ToUpper());
+        game.Answer(country.ToUpper());
         Assert.DoesNotContain(country, game.quiz.stringmasivi);
         Assert.NotEqual(country, Shown(game));
         Assert.EndsWith("life: 5  skip 5  right", game.Screen());
@@ -45,7 +39,7 @@ public class GameTests
     {
         Game game = Quiz();
         string country = Shown(game);
-        Answer(game, "");
+        game.Answer("");
         Assert.EndsWith("life4  skip 5  wrong: " + country, game.Screen());
         Assert.DoesNotContain(country, game.quiz.stringmasivi);
         Assert.NotEqual(country, Shown(game));
@@ -55,10 +49,10 @@ public class GameTests
     public void LastLifeEndsInWagebaWithSavedScore()
     {
         Game game = Quiz();
-        Answer(game, Shown(game));
-        for (int i = 0; i < 4; i++) Answer(game, "x");
+        game.Answer(Shown(game));
+        for (int i = 0; i < 4; i++) game.Answer("x");
         Assert.Equal("SampleScene", game.scene);
-        Answer(game, "x");
+        game.Answer("x");
         Assert.Equal(1, PlayerPrefs.GetFloat("jami", 0));
         Assert.Equal("Score 1/195", game.Screen());
     }
@@ -76,7 +70,7 @@ public class GameTests
     public void ContinueHidesBothPanels()
     {
         Game game = Quiz();
-        Answer(game, "");
+        game.Answer("");
         game.Press(game.continuer.continue1);
         Assert.EndsWith("life4  skip 5", game.Screen());
     }
