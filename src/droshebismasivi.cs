@@ -64,6 +64,12 @@ public class droshebismasivi : MonoBehaviour
             {
                 refreshFlag();
             }    
+            else
+            {
+                // No flags left: the game ends as on the last life, with the score saved.
+                SceneManager.LoadScene("wageba");
+                PlayerPrefs.SetFloat("jami", jami);
+            }
             }
             else {
              // Shows the right name before the entry is removed, since index still points at it
@@ -99,6 +105,11 @@ public class droshebismasivi : MonoBehaviour
                 input.text=string.Empty;
                 refreshFlag();
             }    
+            else
+            {
+                SceneManager.LoadScene("wageba");
+                PlayerPrefs.SetFloat("jami", jami);
+            }
             }
 
 
@@ -122,6 +133,11 @@ public class droshebismasivi : MonoBehaviour
             {
                 refreshFlag();
             }    
+            else
+            {
+                SceneManager.LoadScene("wageba");
+                PlayerPrefs.SetFloat("jami", jami);
+            }
            
             }     }
 

@@ -55,6 +55,9 @@ public class GameTests
         game.Answer("x");
         Assert.Equal(1, PlayerPrefs.GetFloat("jami", 0));
         Assert.Equal("Score 1/195", game.Screen());
+        game = Quiz();
+        while (game.scene == "SampleScene") game.Answer(Shown(game));
+        Assert.Equal("Score 7/195", game.Screen());
     }
 
     [Fact]
