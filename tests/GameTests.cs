@@ -56,7 +56,7 @@ public class GameTests
         Assert.Equal(1, PlayerPrefs.GetFloat("jami", 0));
         Assert.Equal("Score 1/195", game.Screen());
         game = Quiz();
-        while (game.scene == "SampleScene") game.Answer(Shown(game));
+        for (int i = 0; i < 7; i++) game.Answer(Shown(game));
         Assert.Equal("Score 7/195", game.Screen());
     }
 
