@@ -44,9 +44,6 @@ public class droshebismasivi : MonoBehaviour
     {
         
         string a = input.text.ToLower();
-        // Copies the lowercased text character by character, so a ends up equal to the ToLower
-        // result.
-        string b = string.Empty; for (int i = 0; i < a.Length; i++) { b += a[i].ToString(); } a = b;
         // Exact comparison, so stored names must already be lowercase and trimmed to match input.
         if (a  == stringmasivi[index])
         {
